@@ -7,8 +7,7 @@ namespace W8Plugins
         public static string GetFileName(string filePath)
         {
             // The file need not exist; only the path text is parsed.
-            FileInfo info = new FileInfo(filePath);
-            return info.Name;
+            return new FileInfo(filePath).Name;
         }
 
         public static string[] GetFiles(string filePath)
